@@ -1,0 +1,6 @@
+namespace Digicode_Final
+{
+    partial class CodeInfo
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Digicode_Final
+{
+    public partial class ErrorList : Form
+    {
+    }
+}
