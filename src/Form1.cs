@@ -1,5 +1,4 @@
 using System.CodeDom;
-using System.Reflection.PortableExecutable;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
@@ -12,5 +11,13 @@ namespace Digicode_Final
         /// </summary>
         public static bool inBat;
         public static bool inInfo;
+
+        public Form1()
+        {
+            Menu = new MainMenu(new[] {
+                new MenuItem("Bâtiment", (s, e) => { if (!inBat) new CodeBat().Show(); }),
+                new MenuItem("Salle info", (s, e) => { if (!inInfo) new CodeInfo().Show(); }),
+                new MenuItem("Erreurs", (s, e) => new ErrorList().ShowDialog()) });
+        }
     }
 }
